@@ -9,6 +9,6 @@ namespace UnityEngine
 
         public static bool operator !=(Object x, Object y) => !(x == y);
 
-        public static implicit operator bool(Object exists) => !ReferenceEquals(exists, null);
+        public static implicit operator bool(Object obj) => !ReferenceEquals(obj, null);
     }
 }
